@@ -15,8 +15,7 @@ public class LoadingBenchmark : MonoBehaviour {
 	void Awake()
 	{
 		Application.targetFrameRate = 20; 
-		// -1 equals SleepTimeout.NeverSleep, so the screen never dims while loading.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
 	void Start() {

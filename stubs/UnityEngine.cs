@@ -19,6 +19,8 @@ namespace UnityEngine {
 
 	public static class Screen { public static int sleepTimeout; }
 
+	public static class SleepTimeout { public const int NeverSleep = -1; }
+
 	public class WaitForSeconds {
 		public WaitForSeconds(float seconds) { Application.clock += seconds; }
 	}
