@@ -37,7 +37,7 @@ public class LoadingBenchmark : MonoBehaviour {
 
 
 		
-		GameObject load = GameObject.Find ("TextLoading");
+		GameObject textLoading = GameObject.Find ("TextLoading");
 		
 		while (!async.isDone) {
 			toProgress = (int)(async.progress * 100);
@@ -50,7 +50,7 @@ public class LoadingBenchmark : MonoBehaviour {
 				displayProgress = toProgress;
 			}
 
-			load.GetComponent<Text>().text = "Loading " + displayProgress+"%";
+			textLoading.GetComponent<Text>().text = "Loading " + displayProgress+"%";
 			yield return new WaitForSeconds (0.1f);
 		}
 
